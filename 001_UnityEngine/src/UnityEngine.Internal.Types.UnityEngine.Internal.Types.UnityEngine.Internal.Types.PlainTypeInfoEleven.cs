@@ -1,0 +1,1 @@
+using System; using System.Linq; using System.Collections.Generic; using WinRTBridge; namespace UnityEngine.Internal.Types { public sealed class PlainTypeInfoEleven : InstanceFactoryBase { public PlainTypeInfoEleven() { } }}

@@ -1,0 +1,26 @@
+using System;
+using UnityEngine.Internal;
+
+
+namespace UnityEngine.Internal.Types
+{
+
+  /// <summary>
+  /// Factory for RandomAttribute.ByteDataSource; both paths build it from the native handle only.
+  /// </summary>
+  public sealed class ByteDataSourceFactory : FactoryBase
+  {
+
+    public override object CreateInstance(nuint argument0)
+    {
+      return (object) new NUnit.Framework.RandomAttribute.ByteDataSource(argument0);
+    }
+
+    public override unsafe object CreateInstanceAndInvokeDefaultConstructor(
+      nuint argument0,
+      long* argument1)
+    {
+      return (object) new NUnit.Framework.RandomAttribute.ByteDataSource(argument0);
+    }
+  }
+}

@@ -1,0 +1,27 @@
+using System;
+using UnityEngine.Internal;
+
+
+namespace UnityEngine.Internal.Types
+{
+
+  /// <summary>
+  /// Factory for the item type nested in EnumDataSource; both paths build it from the native handle
+  /// only.
+  /// </summary>
+  public sealed class EnumDataSourceItemFactory : FactoryBase
+  {
+
+    public override object CreateInstance(nuint argument0)
+    {
+      return (object) new NUnit.Framework.RandomAttribute.EnumDataSource.EnumDataSourceItem(argument0);
+    }
+
+    public override unsafe object CreateInstanceAndInvokeDefaultConstructor(
+      nuint argument0,
+      long* argument1)
+    {
+      return (object) new NUnit.Framework.RandomAttribute.EnumDataSource.EnumDataSourceItem(argument0);
+    }
+  }
+}

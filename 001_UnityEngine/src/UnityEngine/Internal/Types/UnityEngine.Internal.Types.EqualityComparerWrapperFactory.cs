@@ -1,0 +1,24 @@
+using System;
+using UnityEngine.Internal;
+
+
+namespace UnityEngine.Internal.Types
+{
+
+  /// <summary>
+  /// Factory for EqualityAdapter.EqualityComparerAdapter; both paths build it from the native
+  /// handle only.
+  /// </summary>
+  public sealed class EqualityComparerWrapperFactory : FactoryBase
+  {
+
+    public override object CreateInstance(nuint argument0) => (object) new NUnit.Framework.Constraints.EqualityAdapter.EqualityComparerAdapter(argument0);
+
+    public override unsafe object CreateInstanceAndInvokeDefaultConstructor(
+      nuint argument0,
+      long* argument1)
+    {
+      return (object) new NUnit.Framework.Constraints.EqualityAdapter.EqualityComparerAdapter(argument0);
+    }
+  }
+}

@@ -1,0 +1,29 @@
+using System;
+using UnityEngine.Internal;
+
+
+namespace UnityEngine.Internal.Types
+{
+
+  /// <summary>
+  /// Factory for NUnitEqualityComparer.FailurePoint, built from a native handle.
+  /// </summary>
+  public sealed class FailurePointFactory : FactoryBase
+  {
+    public FailurePointFactory()
+    {}
+
+    public override object CreateInstance(nuint argument0)
+    {
+      return (object) new NUnit.Framework.Constraints.NUnitEqualityComparer.FailurePoint(argument0);
+    }
+
+    public override unsafe object CreateInstanceAndInvokeDefaultConstructor(
+      nuint argument0,
+      long* argument1)
+    {
+      // This path also hands the argument pointer to the constructor.
+      return (object) new NUnit.Framework.Constraints.NUnitEqualityComparer.FailurePoint(argument0, argument1);
+    }
+  }
+}

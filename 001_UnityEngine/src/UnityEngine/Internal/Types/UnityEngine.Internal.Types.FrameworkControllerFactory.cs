@@ -1,0 +1,24 @@
+using System;
+using UnityEngine.Internal;
+
+
+namespace UnityEngine.Internal.Types
+{
+
+  /// <summary>
+  /// Factory for FrameworkControllerHandler, built from a native handle.
+  /// </summary>
+  public sealed class FrameworkControllerFactory : FactoryBase
+  {
+
+    public override object CreateInstance(nuint argument0) => (object) new NUnit.Framework.Api.FrameworkController.FrameworkControllerHandler(argument0);
+
+    public override unsafe object CreateInstanceAndInvokeDefaultConstructor(
+      nuint argument0,
+      long* argument1)
+    {
+      // This path also hands the argument pointer to the constructor.
+      return (object) new NUnit.Framework.Api.FrameworkController.FrameworkControllerHandler(argument0, argument1);
+    }
+  }
+}

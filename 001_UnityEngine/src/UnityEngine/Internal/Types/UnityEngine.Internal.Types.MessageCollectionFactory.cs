@@ -1,0 +1,23 @@
+using UnityEngine.Internal;
+
+
+#nullable disable
+namespace UnityEngine.Internal.Types
+{
+
+  /// <summary>
+  /// Factory for MsgUtils.MessageCollection; the second path also passes the argument pointer.
+  /// </summary>
+  public sealed class MessageCollectionFactory : FactoryBase
+  {
+
+    public override object CreateInstance(nuint argument0) => (object) new NUnit.Framework.Constraints.MsgUtils.MessageCollection(argument0);
+
+    public override unsafe object CreateInstanceAndInvokeDefaultConstructor(
+      nuint argument0,
+      long* argument1)
+    {
+      return (object) new NUnit.Framework.Constraints.MsgUtils.MessageCollection(argument0, argument1);
+    }
+  }
+}

@@ -1,0 +1,27 @@
+using System;
+using UnityEngine.Internal;
+
+
+namespace UnityEngine.Internal.Types
+{
+
+  /// <summary>
+  /// Factory for OneTimeTearDownHandler, built from a native handle.
+  /// </summary>
+  public sealed class OneTimeTearDownFactory : FactoryBase
+  {
+
+    public override object CreateInstance(nuint argument0)
+    {
+      return (object) new NUnit.Framework.Internal.Commands.OneTimeTearDownCommand.OneTimeTearDownHandler(argument0);
+    }
+
+    public override unsafe object CreateInstanceAndInvokeDefaultConstructor(
+      nuint argument0,
+      long* argument1)
+    {
+      // This path also hands the argument pointer to the constructor.
+      return (object) new NUnit.Framework.Internal.Commands.OneTimeTearDownCommand.OneTimeTearDownHandler(argument0, argument1);
+    }
+  }
+}

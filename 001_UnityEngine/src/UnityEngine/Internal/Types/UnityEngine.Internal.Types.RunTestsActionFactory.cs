@@ -1,0 +1,25 @@
+using System;
+using UnityEngine.Internal;
+
+
+namespace UnityEngine.Internal.Types
+{
+
+  /// <summary>
+  /// Factory for RunTestsAction; both paths build it from the native handle only.
+  /// </summary>
+  public sealed class RunTestsActionFactory : FactoryBase
+  {
+    public RunTestsActionFactory()
+    {}
+
+    public override object CreateInstance(nuint argument0) => (object) new NUnit.Framework.Api.FrameworkController.RunTestsAction(argument0);
+
+    public override unsafe object CreateInstanceAndInvokeDefaultConstructor(
+      nuint argument0,
+      long* argument1)
+    {
+      return (object) new NUnit.Framework.Api.FrameworkController.RunTestsAction(argument0);
+    }
+  }
+}

@@ -1,0 +1,14 @@
+using UnityEngine.Internal;
+
+
+namespace UnityEngine.Internal.Types
+{
+  /// <summary>
+  /// Factory with no overrides, so all behavior comes from FactoryBase.
+  /// </summary>
+  public sealed class SentinelFactory : FactoryBase
+  {
+    public SentinelFactory()
+    {}
+  }
+}

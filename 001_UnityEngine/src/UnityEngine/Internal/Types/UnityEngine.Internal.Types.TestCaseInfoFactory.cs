@@ -1,0 +1,23 @@
+using System;
+using UnityEngine.Internal;
+
+
+namespace UnityEngine.Internal.Types
+{
+
+  /// <summary>
+  /// Factory for PairwiseStrategy.TestCaseInfo; both paths build it from the native handle only.
+  /// </summary>
+  public sealed class TestCaseInfoFactory : FactoryBase
+  {
+
+    public override object CreateInstance(nuint argument0) => (object) new NUnit.Framework.Internal.Builders.PairwiseStrategy.TestCaseInfo(argument0);
+
+    public override unsafe object CreateInstanceAndInvokeDefaultConstructor(
+      nuint argument0,
+      long* argument1)
+    {
+      return (object) new NUnit.Framework.Internal.Builders.PairwiseStrategy.TestCaseInfo(argument0);
+    }
+  }
+}
