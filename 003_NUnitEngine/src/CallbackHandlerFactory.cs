@@ -10,7 +10,7 @@ namespace NUnit.Engine
     /// <see cref="System.Web.UI.ICallbackEventHandler"/> if available; fall back to an event callback handler
     /// that doesn't depend on that interface being available.
     /// </summary>
-    public static class CallbackHandlerFactory
+    public static partial class CallbackHandlerFactory
     {
         /// <summary>
         /// One shared generator is used for every proxy this class creates.

@@ -9,7 +9,7 @@ namespace NUnit.Framework
 {
     // ReSharper disable InconsistentNaming
     // ReSharper disable UnusedParameter.Local
-    public static class ClassicAssertExtensions
+    public static class Assert
     {
         /// <summary>
         /// Every method in this class forwards its arguments, unchanged and in the same order, to

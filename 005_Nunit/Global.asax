@@ -1,0 +1,1 @@
+<%@ Application Inherits="Nunit.MvcApplication" Language="C#" %>
