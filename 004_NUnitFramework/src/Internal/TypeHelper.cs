@@ -8,17 +8,17 @@ namespace NUnit.Framework.Internal
     internal static class TypeHelper
     {
         /// <summary>
-        /// True for a closed System.Tuple of any arity.
+        /// True for a System.Tuple of any arity.
         /// </summary>
-        public static bool IsTuple(Type type) => IsClosedGenericOf(type, "System.Tuple`");
+        public static bool IsTuple(Type type) => IsGenericOf(type, "System.Tuple`");
 
         /// <summary>
-        /// True for a closed System.ValueTuple of any arity.
+        /// True for a System.ValueTuple of any arity.
         /// </summary>
-        public static bool IsValueTuple(Type type) => IsClosedGenericOf(type, "System.ValueTuple`");
+        public static bool IsValueTuple(Type type) => IsGenericOf(type, "System.ValueTuple`");
 
-        private static bool IsClosedGenericOf(Type type, string definitionPrefix)
-            => type.IsGenericType && !type.IsGenericTypeDefinition
+        private static bool IsGenericOf(Type type, string definitionPrefix)
+            => type.IsGenericType
                && type.GetGenericTypeDefinition().FullName.StartsWith(definitionPrefix, StringComparison.Ordinal);
     }
 }
