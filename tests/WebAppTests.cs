@@ -110,5 +110,19 @@ namespace Tests
             Assert.Equal(entries + 1, page.Split(new[] { "<li>" }, StringSplitOptions.None).Length);
             Assert.EndsWith("<li><strong></strong> </li>", page.Substring(0, page.LastIndexOf("</ul>")).TrimEnd());
         }
+
+        [Fact]
+        public void TheListStillAnswersAfterARequestTheHostCouldNotAnswer()
+        {
+            // HttpListener itself answers a POST with no Content-Length, so the host's own answer fails.
+            using (var client = new TcpClient("127.0.0.1", new Uri(_app.Address).Port))
+            using (var reader = new StreamReader(client.GetStream()))
+            {
+                byte[] request = Encoding.ASCII.GetBytes("POST /Post/Create HTTP/1.1\r\nHost: 127.0.0.1\r\n\r\n");
+                client.GetStream().Write(request, 0, request.Length);
+                Assert.Contains(" 411 ", reader.ReadLine());
+            }
+            _app.Get("/Post/Index");
+        }
     }
 }

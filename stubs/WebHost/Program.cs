@@ -31,18 +31,27 @@ namespace WebHost
             {
                 HttpListenerContext context = listener.GetContext();
                 HttpListenerRequest request = context.Request;
-                var body = new MemoryStream();
-                request.InputStream.CopyTo(body);
-                Response response = application.Process(request.HttpMethod, request.Url.AbsolutePath,
-                    request.Url.Query.TrimStart('?'), request.ContentType, body.ToArray());
+                try
+                {
+                    var body = new MemoryStream();
+                    request.InputStream.CopyTo(body);
+                    Response response = application.Process(request.HttpMethod, request.Url.AbsolutePath,
+                        request.Url.Query.TrimStart('?'), request.ContentType, body.ToArray());
 
-                context.Response.StatusCode = response.Status;
-                if (response.Headers.TryGetValue("Location", out string location))
-                    context.Response.RedirectLocation = location;
-                if (response.Headers.TryGetValue("Content-Type", out string contentType))
-                    context.Response.ContentType = contentType;
-                context.Response.OutputStream.Write(response.Body, 0, response.Body.Length);
-                context.Response.Close();
+                    context.Response.StatusCode = response.Status;
+                    if (response.Headers.TryGetValue("Location", out string location))
+                        context.Response.RedirectLocation = location;
+                    if (response.Headers.TryGetValue("Content-Type", out string contentType))
+                        context.Response.ContentType = contentType;
+                    context.Response.OutputStream.Write(response.Body, 0, response.Body.Length);
+                    context.Response.Close();
+                }
+                catch (Exception e)
+                {
+                    // The client went away, or HttpListener answered it already: only this request ends.
+                    Console.Error.WriteLine(request.Url + ": " + e.Message);
+                    context.Response.Abort();
+                }
             }
         }
     }
