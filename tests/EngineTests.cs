@@ -64,6 +64,7 @@ namespace Tests
                 domain.DoCallBack(CreateWithoutFramework);
                 Assert.Equal("NUnit.Engine.CallbackHandler 0|NUnit.Engine.RunTestsCallbackHandler 0 report|NUnit.Engine.RunTestsCallbackHandler 0",
                     domain.GetData("handlers"));
+                Assert.Equal(typeof(MissingMethodException).FullName, domain.GetData("unmatched arguments"));
             }
             finally
             {
@@ -77,11 +78,14 @@ namespace Tests
             var reports = new List<string>();
             var handlers = new CallbackHandler[]
             {
-                CallbackHandlerFactory.CreateHandler("ignored"),
+                CallbackHandlerFactory.CreateHandler(),
                 CallbackHandlerFactory.CreateRunTestsHandler(new Action<string>(reports.Add)),
                 CallbackHandlerFactory.Create<RunTestsCallbackHandler>(new Action<string>(reports.Add)),
             };
             handlers[1].RaiseCallbackEvent("report");
+            // Arguments that no constructor takes are refused, as they are when the framework is there.
+            try { CallbackHandlerFactory.CreateHandler("state"); }
+            catch (Exception e) { AppDomain.CurrentDomain.SetData("unmatched arguments", e.GetType().FullName); }
             AppDomain.CurrentDomain.SetData("handlers", string.Join("|", Array.ConvertAll(handlers,
                 h => (h.GetType().FullName + " " + h.GetType().GetInterfaces().Length + " " + h.GetCallbackResult()).Trim())));
         }

@@ -112,8 +112,8 @@ namespace NUnit.Engine
             var baseType = Type.GetType("System.Web.UI.ICallbackEventHandler, nunit.framework");
             if (baseType == null)
             {
-                // The plain handler is created without the supplied arguments.
-                return new CallbackHandler();
+                // The plain handler is created from the supplied arguments.
+                return (CallbackHandler)Activator.CreateInstance(typeof(CallbackHandler), args);
             }
 
             IInterceptor interceptor = CallbackEventHandlerInterceptor.Instance;
