@@ -18,9 +18,10 @@ namespace Nunit.Controllers
         [HttpPost]
         public ActionResult Create(Post idea)
         {
-            // Posts is a shared static list with no locking, so concurrent posts can corrupt it;
-            // nothing here rejects a null or duplicate post.
-            Post.Posts.Add(idea);
+            // Posts is a static list shared by every request, so each add holds its lock; nothing
+            // here rejects a null or duplicate post.
+            lock (Post.Posts)
+                Post.Posts.Add(idea);
 
             return RedirectToAction("Index");
         }
