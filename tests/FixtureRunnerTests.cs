@@ -7,7 +7,7 @@ namespace Tests
         [Fact]
         public void RunnerPassesIdeaTestsThreeTests()
         {
-            using (var runner = Programs.Start("stubs/TestRunner/bin/TestRunner.exe", "005_Nunit/bin/Nunit.dll"))
+            using (var runner = Programs.Start("stubs/TestRunner/bin/TestRunner.exe", "Nunit/bin/Nunit.dll"))
             {
                 string output = runner.StandardOutput.ReadToEnd();
                 runner.WaitForExit();

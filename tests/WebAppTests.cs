@@ -22,7 +22,7 @@ namespace Tests
             probe.Start();
             Address = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
             probe.Stop();
-            _host = Programs.Start("stubs/WebHost/bin/WebHost.exe", "005_Nunit", Address);
+            _host = Programs.Start("stubs/WebHost/bin/WebHost.exe", "Nunit", Address);
             // The host prints its first line once it listens.
             _host.StandardOutput.ReadLine();
         }

@@ -1,4 +1,4 @@
-// Stand-in for the web server that hosts 005_Nunit (Debian's xsp4 crashes at start on this
+// Stand-in for the web server that hosts the web app (Debian's xsp4 crashes at start on this
 // Debian): it hosts an ASP.NET application folder through System.Web.Hosting.ApplicationHost and
 // serves it with HttpListener on a local address. It hands on each request's method, path, query,
 // content type and body, and sends back the status, Location, Content-Type and body.
