@@ -66,14 +66,13 @@ namespace NUnit.Engine
             {
                 // Each interface method is resolved once by name on CallbackHandler and cached; a
                 // name it lacks yields a null entry.
-                var proxied = myMethodMap.GetOrCreate(invocation.Method,
+                var method = myMethodMap.GetOrCreate(invocation.Method,
                     m => typeof(CallbackHandler).GetMethod(m.Name));
 
                 // The proxy is the receiver, so the CallbackHandler method runs on the same object
                 // with the same arguments, and its result becomes the interface call's return
                 // value.
-                var retVal = proxied.Invoke(invocation.Proxy, invocation.Arguments);
-                invocation.ReturnValue = retVal;
+                invocation.ReturnValue = method.Invoke(invocation.Proxy, invocation.Arguments);
             }
         }
 
@@ -94,11 +93,10 @@ namespace NUnit.Engine
             {
                 // Each interface method is resolved once by name on RunTestsCallbackHandler and
                 // cached.
-                var proxied = myMethodMap.GetOrCreate(invocation.Method,
+                var method = myMethodMap.GetOrCreate(invocation.Method,
                     m => typeof(RunTestsCallbackHandler).GetMethod(m.Name));
 
-                var retVal = proxied.Invoke(invocation.Proxy, invocation.Arguments);
-                invocation.ReturnValue = retVal;
+                invocation.ReturnValue = method.Invoke(invocation.Proxy, invocation.Arguments);
             }
         }
 
@@ -109,8 +107,8 @@ namespace NUnit.Engine
         /// <param name="args">Constructor arguments for the handler.</param>
         public static CallbackHandler CreateHandler(params object[] args)
         {
-            var baseType = Type.GetType("System.Web.UI.ICallbackEventHandler, nunit.framework");
-            if (baseType == null)
+            var interfaceType = Type.GetType("System.Web.UI.ICallbackEventHandler, nunit.framework");
+            if (interfaceType == null)
             {
                 // The plain handler is created from the supplied arguments.
                 return (CallbackHandler)Activator.CreateInstance(typeof(CallbackHandler), args);
@@ -121,9 +119,7 @@ namespace NUnit.Engine
 
             // The proxy subclasses CallbackHandler and adds the interface, so its constructor gets
             // args and interface calls go to the interceptor.
-            object proxied = _generator.CreateClassProxy(typeof(CallbackHandler), new[] { baseType }, options, args, interceptor);
-
-            return (CallbackHandler)proxied;
+            return (CallbackHandler)_generator.CreateClassProxy(typeof(CallbackHandler), new[] { interfaceType }, options, args, interceptor);
         }
 
         /// <summary>
@@ -135,8 +131,8 @@ namespace NUnit.Engine
         {
             // A null result means the interface cannot be loaded, so a plain handler built from
             // the same arguments is returned.
-            var baseType = Type.GetType("System.Web.UI.ICallbackEventHandler, nunit.framework");
-            if (baseType == null)
+            var interfaceType = Type.GetType("System.Web.UI.ICallbackEventHandler, nunit.framework");
+            if (interfaceType == null)
             {
                 return (RunTestsCallbackHandler)Activator.CreateInstance(typeof(RunTestsCallbackHandler), args);
             }
@@ -146,9 +142,7 @@ namespace NUnit.Engine
 
             // The proxy subclasses RunTestsCallbackHandler and adds the interface; args must match
             // one of its constructors.
-            object proxied = _generator.CreateClassProxy(typeof(RunTestsCallbackHandler), new[] { baseType }, options, args, interceptor);
-
-            return (RunTestsCallbackHandler)proxied;
+            return (RunTestsCallbackHandler)_generator.CreateClassProxy(typeof(RunTestsCallbackHandler), new[] { interfaceType }, options, args, interceptor);
         }
     }
 }

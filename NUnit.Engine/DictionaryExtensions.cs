@@ -11,10 +11,9 @@ namespace NUnit.Engine
         /// </summary>
         public static TValue GetOrCreate<TKey, TValue>(this IDictionary<TKey, TValue> dict, TKey key, Func<TKey, TValue> factory)
         {
-            TValue temp;
             // A stored default value counts as present, so the factory is not called for it.
-            if (dict.TryGetValue(key, out temp))
-                return temp;
+            if (dict.TryGetValue(key, out TValue value))
+                return value;
             else
                 return dict[key] = factory(key);
         }
