@@ -33,7 +33,7 @@ namespace NUnit.Framework.Internal.Abstractions
 
             return TypeHelper.IsTuple(type)
                 ? ForTuple(type)
-                : (ITupleTypeValuesSupplier)null;
+                : null;
         }
 
         /// <summary>
@@ -105,7 +105,7 @@ namespace NUnit.Framework.Internal.Abstractions
             // This uses the runtime type, so a value tuple boxed as object is still recognised.
             var supplier = TupleTypeValuesSupplier.For(value.GetType());
             return supplier == null
-                ? (ITupleValuesSupplier)null
+                ? null
                 : new TupleValuesSupplierUsingReflection(supplier, value);
         }
 
